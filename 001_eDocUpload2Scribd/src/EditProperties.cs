@@ -372,23 +372,23 @@ namespace eDocUpload2Scribd
                     doc2Upload.Category = "";
                 }
 
-                doc2Upload.AccessType = (cbPublic.Checked) ? MSScribd.ScribdAccessTypes.ScribdAccess_Public : MSScribd.ScribdAccessTypes.ScribdAccess_Private;
+                doc2Upload.AccessType = (cbPublic.Checked) ? MSScribd.ScribdAccessTypes.Public : MSScribd.ScribdAccessTypes.Private;
                 if (cbEnableDownload.Checked == false)
                 {
-                    doc2Upload.DownloadFormats = MSScribd.ScribdDownloadFormatsList.ScribdDownloadFormat_None;
+                    doc2Upload.DownloadFormats = MSScribd.ScribdDownloadFormatsList.none;
                 }
                 else
                 {
                     // Reset first so that formats from the previous value do not survive; Pdf is
                     // assigned and Txt and Original are ORed in, so the order of these three steps
                     // matters.
-                    doc2Upload.DownloadFormats = MSScribd.ScribdDownloadFormatsList.ScribdDownloadFormat_None;
+                    doc2Upload.DownloadFormats = MSScribd.ScribdDownloadFormatsList.none;
                     if (cbPdf.Checked == true)
-                        doc2Upload.DownloadFormats = MSScribd.ScribdDownloadFormatsList.ScribdDownloadFormat_Pdf;
+                        doc2Upload.DownloadFormats = MSScribd.ScribdDownloadFormatsList.pdf;
                     if (cbTxt.Checked == true)
-                        doc2Upload.DownloadFormats |= MSScribd.ScribdDownloadFormatsList.ScribdDownloadFormat_Txt;
+                        doc2Upload.DownloadFormats |= MSScribd.ScribdDownloadFormatsList.text;
                     if (cbOriginal.Checked == true)
-                        doc2Upload.DownloadFormats |= MSScribd.ScribdDownloadFormatsList.ScribdDownloadFormat_Original;
+                        doc2Upload.DownloadFormats |= MSScribd.ScribdDownloadFormatsList.original;
                 }
 
                 // SelectedItem is always set on Load when doc2Upload is set, because Load selects
@@ -434,22 +434,22 @@ namespace eDocUpload2Scribd
                                 i = j;
                     }
                     cbCategories.SelectedIndex = i;
-                    cbPublic.Checked = (doc2Upload.AccessType == MSScribd.ScribdAccessTypes.ScribdAccess_Public) ? true : false;
+                    cbPublic.Checked = (doc2Upload.AccessType == MSScribd.ScribdAccessTypes.Public) ? true : false;
                     // Cleared before the flags are read so that only a flag that is set checks it.
                     // PDF and TXT are not cleared and keep their designer default of checked.
                     cbOriginal.Checked = false;
-                    if (doc2Upload.DownloadFormats == MSScribd.ScribdDownloadFormatsList.ScribdDownloadFormat_None)
+                    if (doc2Upload.DownloadFormats == MSScribd.ScribdDownloadFormatsList.none)
                     {
                         cbEnableDownload.Checked = false;
                     }
                     else
                     {
                         cbEnableDownload.Checked = true;
-                        if ((doc2Upload.DownloadFormats & MSScribd.ScribdDownloadFormatsList.ScribdDownloadFormat_Original) == MSScribd.ScribdDownloadFormatsList.ScribdDownloadFormat_Original)
+                        if ((doc2Upload.DownloadFormats & MSScribd.ScribdDownloadFormatsList.original) == MSScribd.ScribdDownloadFormatsList.original)
                             cbOriginal.Checked = true;
-                        if ((doc2Upload.DownloadFormats & MSScribd.ScribdDownloadFormatsList.ScribdDownloadFormat_Pdf) == MSScribd.ScribdDownloadFormatsList.ScribdDownloadFormat_Pdf)
+                        if ((doc2Upload.DownloadFormats & MSScribd.ScribdDownloadFormatsList.pdf) == MSScribd.ScribdDownloadFormatsList.pdf)
                             cbPdf.Checked = true;
-                        if ((doc2Upload.DownloadFormats & MSScribd.ScribdDownloadFormatsList.ScribdDownloadFormat_Txt) == MSScribd.ScribdDownloadFormatsList.ScribdDownloadFormat_Txt)
+                        if ((doc2Upload.DownloadFormats & MSScribd.ScribdDownloadFormatsList.text) == MSScribd.ScribdDownloadFormatsList.text)
                             cbTxt.Checked = true;
                         // A format list that is not None but has none of the three known flags
                         // still shows one format, so enabling downloads never shows an empty

@@ -36,14 +36,14 @@ namespace eDocUpload2Scribd
         {
             if (this.downloadURLType == "original")
             {
-                return MSScribd.ScribdDownloadURLType.ScribdDownload_Orig;
+                return MSScribd.ScribdDownloadURLType.original;
             }
             else if (this.downloadURLType == "txt")
             {
-                return MSScribd.ScribdDownloadURLType.ScribdDownload_Txt;
+                return MSScribd.ScribdDownloadURLType.txt;
             }
             else
-                return MSScribd.ScribdDownloadURLType.ScribdDownload_Pdf;
+                return MSScribd.ScribdDownloadURLType.pdf;
         }
 
        

@@ -29,7 +29,7 @@ namespace eDocUpload2Scribd
                 tbPropTitle.Text=docScribd.Title;
                 tbPropDescription.Text=docScribd.Description;
                 tbPropTags.Text=docScribd.Tags;
-                if (docScribd.AccessType == ScribdAccessTypes.ScribdPublic)
+                if (docScribd.AccessType == ScribdAccessTypes.Public)
                 {
                     cbPropPublic.Checked = true;
                 }
@@ -49,11 +49,11 @@ namespace eDocUpload2Scribd
                     // DownloadFormats is a bit mask, so each format box is checked only when its
                     // own bit is set. For example, a mask holding the Original and Text bits
                     // checks those two boxes and leaves PDF clear.
-                    cbPropOriginal.Checked = ((int)docScribd.DownloadFormats & (int)ScribdDownloadFormatsList.ScribdDownloadOriginal) == (int)ScribdDownloadFormatsList.ScribdDownloadOriginal;
+                    cbPropOriginal.Checked = ((int)docScribd.DownloadFormats & (int)ScribdDownloadFormatsList.original) == (int)ScribdDownloadFormatsList.original;
 
-                    cbPropPdf.Checked = ((int)docScribd.DownloadFormats & (int)ScribdDownloadFormatsList.ScribdDownloadPdf) == (int)ScribdDownloadFormatsList.ScribdDownloadPdf;
+                    cbPropPdf.Checked = ((int)docScribd.DownloadFormats & (int)ScribdDownloadFormatsList.pdf) == (int)ScribdDownloadFormatsList.pdf;
 
-                    cbPropTxt.Checked = ((int)docScribd.DownloadFormats & (int)ScribdDownloadFormatsList.ScribdDownloadText) == (int)ScribdDownloadFormatsList.ScribdDownloadText;
+                    cbPropTxt.Checked = ((int)docScribd.DownloadFormats & (int)ScribdDownloadFormatsList.text) == (int)ScribdDownloadFormatsList.text;
 
                     // Downloads are enabled here, so at least one format box must show as checked.
                     // When no known bit is set, the original format is shown as the fallback.

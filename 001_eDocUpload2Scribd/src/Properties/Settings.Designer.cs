@@ -12,5 +12,14 @@ namespace eDocUpload2Scribd.Properties {
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://api.scribd.com/api")]
+        public string ScribdApiUrl {
+            get {
+                return ((string)(this["ScribdApiUrl"]));
+            }
+        }
     }
 }
