@@ -82,5 +82,32 @@ namespace Tests
             Assert.Equal("Invalid username or password", status);
             Assert.Equal(uploads, stub.Lines("docs.upload ").Count);
         }
+
+        [Fact]
+        public void EditPropertiesKeepsTheDownloadFormatsOfTheDocument()
+        {
+            WrapperScribd scribdw = new WrapperScribd(stub.Url);
+            scribdw.Login(StubServer.User, StubServer.Password);
+            EditProperties editProperties = new EditProperties(null);
+            editProperties.doc2Upload = new DocumentScribd();
+            editProperties.doc2Upload.DownloadFormats = ScribdDownloadFormatsList.original;
+            editProperties.regParams = new RegParams();
+            editProperties.scribdw = scribdw;
+            StubServer.WhenShown<EditProperties>(form => ((Button)form.AcceptButton).PerformClick());
+
+            Assert.Equal(DialogResult.OK, editProperties.ShowDialog());
+            Assert.Equal(ScribdDownloadFormatsList.original, editProperties.doc2Upload.DownloadFormats);
+        }
+
+        [Fact]
+        public void SaveParamsReportsAWriteThatWentThrough()
+        {
+            RegParams regParams = SettingsOf("Scribd Printer: save");
+            regParams.tags = "saved";
+            Assert.True(regParams.SaveParams());
+            RegParams read = new RegParams();
+            read.ReadReg();
+            Assert.Equal("saved", read.tags);
+        }
     }
 }

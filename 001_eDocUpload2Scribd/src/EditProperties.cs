@@ -435,9 +435,6 @@ namespace eDocUpload2Scribd
                     }
                     cbCategories.SelectedIndex = i;
                     cbPublic.Checked = (doc2Upload.AccessType == MSScribd.ScribdAccessTypes.Public) ? true : false;
-                    // Cleared before the flags are read so that only a flag that is set checks it.
-                    // PDF and TXT are not cleared and keep their designer default of checked.
-                    cbOriginal.Checked = false;
                     if (doc2Upload.DownloadFormats == MSScribd.ScribdDownloadFormatsList.none)
                     {
                         cbEnableDownload.Checked = false;
@@ -445,12 +442,12 @@ namespace eDocUpload2Scribd
                     else
                     {
                         cbEnableDownload.Checked = true;
-                        if ((doc2Upload.DownloadFormats & MSScribd.ScribdDownloadFormatsList.original) == MSScribd.ScribdDownloadFormatsList.original)
-                            cbOriginal.Checked = true;
-                        if ((doc2Upload.DownloadFormats & MSScribd.ScribdDownloadFormatsList.pdf) == MSScribd.ScribdDownloadFormatsList.pdf)
-                            cbPdf.Checked = true;
-                        if ((doc2Upload.DownloadFormats & MSScribd.ScribdDownloadFormatsList.text) == MSScribd.ScribdDownloadFormatsList.text)
-                            cbTxt.Checked = true;
+                        // Each box shows its own flag. All three start checked, so the box of a flag
+                        // that is set stays checked while the others are cleared, and
+                        // CheckEnableDownloads does not check PDF again.
+                        cbOriginal.Checked = (doc2Upload.DownloadFormats & MSScribd.ScribdDownloadFormatsList.original) == MSScribd.ScribdDownloadFormatsList.original;
+                        cbPdf.Checked = (doc2Upload.DownloadFormats & MSScribd.ScribdDownloadFormatsList.pdf) == MSScribd.ScribdDownloadFormatsList.pdf;
+                        cbTxt.Checked = (doc2Upload.DownloadFormats & MSScribd.ScribdDownloadFormatsList.text) == MSScribd.ScribdDownloadFormatsList.text;
                         // A format list that is not None but has none of the three known flags
                         // still shows one format, so enabling downloads never shows an empty
                         // selection.

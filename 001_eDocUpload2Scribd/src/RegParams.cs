@@ -251,7 +251,7 @@ namespace eDocUpload2Scribd
 
         /// <summary>
         /// Writes every field at once; a null string field makes SetValue throw, and the catch then
-        /// skips the remaining values. It always returns false, even after a successful write.
+        /// skips the remaining values. It returns true when every value was written, else false.
         /// </summary>
         public Boolean SaveParams()
         {
@@ -286,6 +286,7 @@ namespace eDocUpload2Scribd
 
                     key.Close();
                 }
+                res = true;
             }
             catch
             {
