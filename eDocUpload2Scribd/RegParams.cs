@@ -54,8 +54,7 @@ namespace eDocUpload2Scribd
         /// </summary>
         public Boolean ReadReg()
         {
-            Boolean res = true;
-            int useless;
+            int flagValue;
             String regTargetEx = MyUtils.regPath + "\\" + MyUtils.argPrinterAlt;
             using (Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(regTargetEx))
             {
@@ -85,16 +84,16 @@ namespace eDocUpload2Scribd
                 }
                 // Reset before each read so a failed read gives the default of 1 (true) and does
                 // not carry over the previous setting's value.
-                useless = 1;
+                flagValue = 1;
 
                 try
                 {
-                    useless = (int)key.GetValue("upload-public", (int)1);
+                    flagValue = (int)key.GetValue("upload-public", 1);
                 }
                 catch
                 {
                 }
-                this.uploadPublic = ((useless == 0) ? false : true);
+                this.uploadPublic = ((flagValue == 0) ? false : true);
 
                 try
                 {
@@ -116,56 +115,56 @@ namespace eDocUpload2Scribd
                 catch
                 {
                 }
-                useless = 1;
+                flagValue = 1;
 
                 try
                 {
-                    useless = (int)key.GetValue("allow-printing", (int)1);
+                    flagValue = (int)key.GetValue("allow-printing", 1);
                 }
                 catch
                 {
                 }
-                this.allowPrinting = ((useless == 0) ? false : true);
-                useless = 1;
+                this.allowPrinting = ((flagValue == 0) ? false : true);
+                flagValue = 1;
 
                 try
                 {
-                    useless = (int)key.GetValue("allow-download", (int)1);
+                    flagValue = (int)key.GetValue("allow-download", 1);
                 }
                 catch
                 {
                 }
-                this.allowDownload = ((useless == 0) ? false : true);
-                useless = 1;
+                this.allowDownload = ((flagValue == 0) ? false : true);
+                flagValue = 1;
                 
                 try
                 {
-                    useless = (int)key.GetValue("allow-download-pdf", (int)1);
+                    flagValue = (int)key.GetValue("allow-download-pdf", 1);
                 }
                 catch
                 {
                 }
-                this.allowDownloadPdf = ((useless == 0) ? false : true);
-                useless = 1;
+                this.allowDownloadPdf = ((flagValue == 0) ? false : true);
+                flagValue = 1;
                 
                 try
                 {
-                    useless = (int)key.GetValue("allow-download-txt", (int)1);
+                    flagValue = (int)key.GetValue("allow-download-txt", 1);
                 }
                 catch
                 {
                 }
-                this.allowDownloadTxt = ((useless == 0) ? false : true);
-                useless = 1;
+                this.allowDownloadTxt = ((flagValue == 0) ? false : true);
+                flagValue = 1;
                 
                 try
                 {
-                    useless = (int)key.GetValue("allow-download-orig", (int)1);
+                    flagValue = (int)key.GetValue("allow-download-orig", 1);
                 }
                 catch
                 {
                 }
-                this.allowDownloadOrig = ((useless == 0) ? false : true);
+                this.allowDownloadOrig = ((flagValue == 0) ? false : true);
 
                 try
                 {
@@ -212,12 +211,12 @@ namespace eDocUpload2Scribd
                 }
 
                 // These three assign the flag inside the try, so a failed read leaves the default
-                // true instead of using whatever is left in useless.
+                // true instead of using whatever is left in flagValue.
                 showUploadInfo = true;
                 try
                 {
-                    useless = (int)key.GetValue("show-upload-info", (int)1);
-                    showUploadInfo = ((useless == 0) ? false : true);
+                    flagValue = (int)key.GetValue("show-upload-info", 1);
+                    showUploadInfo = ((flagValue == 0) ? false : true);
                 }
                 catch
                 {
@@ -226,8 +225,8 @@ namespace eDocUpload2Scribd
                 copyToClipboard = true;
                 try
                 {
-                    useless = (int)key.GetValue("copy-url-clipboard", (int)1);
-                    copyToClipboard = ((useless == 0) ? false : true);
+                    flagValue = (int)key.GetValue("copy-url-clipboard", 1);
+                    copyToClipboard = ((flagValue == 0) ? false : true);
                 }
                 catch
                 {
@@ -236,8 +235,8 @@ namespace eDocUpload2Scribd
                 editBeforeUpload = true;
                 try
                 {
-                    useless = (int)key.GetValue("edit-before-upload", (int)1);
-                    editBeforeUpload = ((useless == 0) ? false : true);
+                    flagValue = (int)key.GetValue("edit-before-upload", 1);
+                    editBeforeUpload = ((flagValue == 0) ? false : true);
                 }
                 catch
                 {
@@ -246,7 +245,7 @@ namespace eDocUpload2Scribd
                 key.Close();
 
             }
-            return res;
+            return true;
         }
 
         /// <summary>
