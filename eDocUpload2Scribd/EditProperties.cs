@@ -424,16 +424,16 @@ namespace eDocUpload2Scribd
                     cbCategories.Items.Add("(None)");
                     // Stays 0 ("(None)") when the document has no category or its category is not
                     // in the list; with duplicate names the last match wins.
-                    int i = 0;
-                    int j;
+                    int selectedCategoryIndex = 0;
+                    int categoryItemIndex;
                     foreach (String str in scribdw.Categories)
                     {
-                        j = cbCategories.Items.Add(str);
+                        categoryItemIndex = cbCategories.Items.Add(str);
                         if (doc2Upload.Category != null)
                             if (str == doc2Upload.Category)
-                                i = j;
+                                selectedCategoryIndex = categoryItemIndex;
                     }
-                    cbCategories.SelectedIndex = i;
+                    cbCategories.SelectedIndex = selectedCategoryIndex;
                     cbPublic.Checked = (doc2Upload.AccessType == MSScribd.ScribdAccessTypes.Public) ? true : false;
                     if (doc2Upload.DownloadFormats == MSScribd.ScribdDownloadFormatsList.none)
                     {
@@ -461,32 +461,32 @@ namespace eDocUpload2Scribd
                 cbAllowPrinting.Checked = doc2Upload.AllowPrinting;
 
                 ScribdLicences licences = new ScribdLicences();
-                ScribdLicence[] licf = licences.GetLicences();
-                int i2 = 0;
+                ScribdLicence[] licenceList = licences.GetLicences();
+                int defaultLicenceIndex = 0;
                 // -1 means the document's licence was not found in the list; the entry flagged
                 // isDef is used instead, or index 0 if none is flagged.
-                int k = -1;
-                int i3;
-                foreach (ScribdLicence lic in licf)
+                int selectedLicenceIndex = -1;
+                int licenceItemIndex;
+                foreach (ScribdLicence lic in licenceList)
                 {
-                    i3 = cbLicense.Items.Add(lic.licName);
+                    licenceItemIndex = cbLicense.Items.Add(lic.licName);
                     if (lic.isDef)
                     {
-                        i2 = i3;
+                        defaultLicenceIndex = licenceItemIndex;
                     }
                     if (lic.licSBD == doc2Upload.License)
                     {
-                        k = i3;
+                        selectedLicenceIndex = licenceItemIndex;
                     }
                 }
                 
-                if (k >= 0)
+                if (selectedLicenceIndex >= 0)
                 {
-                    cbLicense.SelectedIndex = k;
+                    cbLicense.SelectedIndex = selectedLicenceIndex;
                 }
                 else 
                 {
-                    cbLicense.SelectedIndex = i2;
+                    cbLicense.SelectedIndex = defaultLicenceIndex;
                 }
             }
 
