@@ -39,7 +39,7 @@ namespace eDocUpload2Scribd
                 }
                 tbPropCategory.Text=docScribd.Category;
 
-                if (docScribd.DownloadFormats == 0)
+                if (docScribd.DownloadFormats == ScribdDownloadFormatsList.none)
                 {
                     cbPropEnableDownload.Checked = false;
                 }
@@ -49,11 +49,11 @@ namespace eDocUpload2Scribd
                     // DownloadFormats is a bit mask, so each format box is checked only when its
                     // own bit is set. For example, a mask holding the Original and Text bits
                     // checks those two boxes and leaves PDF clear.
-                    cbPropOriginal.Checked = ((int)docScribd.DownloadFormats & (int)ScribdDownloadFormatsList.original) == (int)ScribdDownloadFormatsList.original;
+                    cbPropOriginal.Checked = (docScribd.DownloadFormats & ScribdDownloadFormatsList.original) == ScribdDownloadFormatsList.original;
 
-                    cbPropPdf.Checked = ((int)docScribd.DownloadFormats & (int)ScribdDownloadFormatsList.pdf) == (int)ScribdDownloadFormatsList.pdf;
+                    cbPropPdf.Checked = (docScribd.DownloadFormats & ScribdDownloadFormatsList.pdf) == ScribdDownloadFormatsList.pdf;
 
-                    cbPropTxt.Checked = ((int)docScribd.DownloadFormats & (int)ScribdDownloadFormatsList.text) == (int)ScribdDownloadFormatsList.text;
+                    cbPropTxt.Checked = (docScribd.DownloadFormats & ScribdDownloadFormatsList.text) == ScribdDownloadFormatsList.text;
 
                     // Downloads are enabled here, so at least one format box must show as checked.
                     // When no known bit is set, the original format is shown as the fallback.
@@ -66,9 +66,9 @@ namespace eDocUpload2Scribd
                 cbPropAllowPrinting.Checked=docScribd.AllowPrinting;
 
 
-                ScribdLicences l = new ScribdLicences();
+                ScribdLicences licences = new ScribdLicences();
 
-                tbPropLicence.Text=l.GetLicenseExpl(docScribd.License);
+                tbPropLicence.Text=licences.GetLicenseExpl(docScribd.License);
 
                 tbStatus.Text = upStatus;
 
